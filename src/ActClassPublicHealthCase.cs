@@ -1,0 +1,14 @@
+namespace MinoTia.HL7.ITS
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("IXSDGen", "1.0.0.0")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:hl7-org:v3")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace = "urn:hl7-org:v3", Name = "ActClassPublicHealthCase")]
+    public enum ActClassPublicHealthCase
+    {
+        [System.Runtime.Serialization.EnumMemberAttribute]
+        CASE,
+
+        [System.Runtime.Serialization.EnumMemberAttribute]
+        OUTB,
+    }
+}

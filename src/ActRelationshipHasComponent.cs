@@ -1,0 +1,27 @@
+namespace MinoTia.HL7.ITS
+{
+    using System.Xml.Serialization;
+    using System.Runtime.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("IXSDGen", "1.0.0.0")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:hl7-org:v3")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace = "urn:hl7-org:v3", Name = "ActRelationshipHasComponent")]
+    public enum ActRelationshipHasComponent {
+
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        COMP,
+
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ARR,
+
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        CTRLV,
+
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        DEP,
+    }
+}

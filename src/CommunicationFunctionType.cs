@@ -1,0 +1,23 @@
+namespace MinoTia.HL7.ITS
+{
+    using System.Xml.Serialization;
+    using System.Runtime.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("IXSDGen", "1.0.0.0")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:hl7-org:v3")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace = "urn:hl7-org:v3", Name = "CommunicationFunctionType")]
+    public enum CommunicationFunctionType {
+
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        RCV,
+
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        RSP,
+
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SND,
+    }
+}

@@ -1,0 +1,26 @@
+using System;
+using System.Xml.Serialization;
+
+namespace MinoTia.HL7.ITS.Extension.EIS
+{
+	[XmlTypeAttribute(Namespace="urn://EISDataContracts", TypeName="R_PolicyHolder")]
+	[Serializable()]
+	[System.Runtime.Serialization.DataContract(Namespace = "urn://EISDataContracts", Name = "R_PolicyHolder")]
+	public class R_PolicyHolder : R_Base
+	{
+		/// <summary>
+		/// Returns a new CS each call, carrying the RoleClass code POLHOLD. This role adds no
+		/// fields of its own.
+		/// </summary>
+		public override CS GetClassCode ()
+		{
+			CS cs = new CS();
+			cs.code = "POLHOLD";
+			cs.codeSystem = "2.16.840.1.113883.5.110";
+			cs.codeSystemName = "RoleClass"; 
+			cs.displayName = "policy holder";
+			return cs;
+		}
+
+	}
+}

@@ -1,0 +1,42 @@
+namespace MinoTia.HL7.ITS.Extension.EIS
+{
+    using System;
+    using HL7_EIS.RoleClasses;
+    using HL7_EIS.EntityClasses;
+    using HL7_EIS.ActClasses;
+    using HL7_EIS.ACRelationshipClasses;
+    using System.Xml.Serialization;
+    using System.Runtime.Serialization;
+/// <summary>
+///   R_UnderWriter Class
+///   Description: Each underwriter can see a risk or part of a risk (underwriting pool).
+///   Generated on: 1/10/2010 10:38:21 AM
+///   Class HierarchyText:R_Base
+///   
+/// </summary>
+    [Serializable]
+	[XmlType(Namespace ="urn://EISDataContracts",TypeName="R_UnderWriter")]
+    [DataContract(Namespace="urn://EISDataContracts",Name="R_UnderWriter")]
+    
+    
+    public class R_UnderWriter : R_Base 
+	
+	{
+		
+    		
+    		/// <summary>
+    		/// No members of its own beyond R_Base. Returns a new CS with code UNDWRT from the
+    		/// RoleClass system on each call.
+    		/// </summary>
+    		public override CS  GetClassCode()
+    		{
+    		CS retval1 = new CS();
+    		retval1.code = "UNDWRT";
+            retval1.codeSystem = "2.16.840.1.113883.5.110";
+            retval1.codeSystemName = "RoleClass";
+            retval1.displayName = "underwriter";
+			return retval1;
+            }
+	
+    	}
+} // end of namespace MinoTia.HL7.ITS.Extension.EIS 

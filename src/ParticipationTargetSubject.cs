@@ -1,0 +1,16 @@
+namespace MinoTia.HL7.ITS
+{
+	
+	
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:hl7-org:v3")]
+[System.Runtime.Serialization.DataContractAttribute(Name="ParticipationTargetSubject", Namespace="urn:hl7-org:v3")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("IXSDGen", "1.0.0.0")]
+public enum ParticipationTargetSubject {
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SBJ,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SPC,
+}
+
+}

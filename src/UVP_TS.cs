@@ -1,0 +1,47 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System.Runtime.Serialization;
+
+namespace MinoTia.HL7.ITS
+{
+    [Serializable]
+    [DataContract(Namespace="urn:hl7-org:v3")]
+    [XmlType(Namespace = "urn:hl7-org:v3")]
+    [DebuggerStepThrough()]
+    [GeneratedCode("IXSDGen", "1.0.0.0")]
+    public partial class UVP_TS : TS
+    {
+        private double probabilityField;
+
+        private bool probabilityFieldSpecified;
+
+        [DataMember(EmitDefaultValue=false, IsRequired=false, Name="probability", Order=0)]
+        [XmlAttribute()]
+        public double probability
+        {
+            get
+            {
+                return this.probabilityField;
+            }
+            set
+            {
+                this.probabilityField = value;
+            }
+        }
+
+        [XmlIgnore()]
+        public bool probabilitySpecified
+        {
+            get
+            {
+                return this.probabilityFieldSpecified;
+            }
+            set
+            {
+                this.probabilityFieldSpecified = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace MinoTia.HL7.ITS
+{
+using System;
+using System.Xml.Serialization;
+
+using System.Runtime.Serialization;
+
+using System.CodeDom.Compiler;
+using System.Diagnostics;
+
+    [XmlType(TypeName="adxpcensusTract",Namespace="urn:hl7-org:v3")]
+    [Serializable]
+    [DataContract(Namespace="urn:hl7-org:v3",Name="adxpcensusTract")]
+
+    [GeneratedCode("IXSDGen","1.0.0.0")]
+    [DebuggerStepThrough]
+    
+    
+    
+    public class adxpcensusTract : ADXP
+    {
+	}
+}

@@ -1,0 +1,11 @@
+namespace MinoTia.HL7.ITS
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("IXSDGen", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName = "adxpprecinct", Namespace = "urn:hl7-org:v3")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace = "urn:hl7-org:v3", Name = "adxpprecinct")]
+    public class adxpprecinct : ADXP
+    {
+    }
+}
