@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 using System.Xml;
 using System.Xml.Schema;
-using System.Xml.Serialization.Advanced;
 using System.Runtime.Serialization;
 
 namespace MinoTia.HL7.ITS
