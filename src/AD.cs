@@ -313,7 +313,7 @@ namespace MinoTia.HL7.ITS
                 if (value != null)
                 {
                     this.useField = new PostalAddressUseList();
-                    for (int i = 0; i < 12; i++)
+                    for (int i = 0; i < 13; i++)
                     {
                         int mask = (int)Math.Pow(2, i);
                         if (((value & mask) != null) && (value & mask) != 0) this.useField.Add((PostalAddressUse)(int)Math.Pow(2, i));

@@ -1,0 +1,33 @@
+using System.IO;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+
+namespace MinoTia.HL7.ITS.Tests
+{
+    /// <summary>Writes a value and reads it back, as a caller of the library does.</summary>
+    internal static class RoundTrip
+    {
+        public static T Xml<T>(T value, out string xml)
+        {
+            XmlSerializer serializer = new XmlSerializer(typeof(T));
+            StringWriter writer = new StringWriter();
+            serializer.Serialize(writer, value);
+            xml = writer.ToString();
+            return (T)serializer.Deserialize(new StringReader(xml));
+        }
+
+        public static T Xml<T>(T value)
+        {
+            return Xml(value, out _);
+        }
+
+        public static T Contract<T>(T value)
+        {
+            DataContractSerializer serializer = new DataContractSerializer(typeof(T));
+            MemoryStream stream = new MemoryStream();
+            serializer.WriteObject(stream, value);
+            stream.Position = 0;
+            return (T)serializer.ReadObject(stream);
+        }
+    }
+}
