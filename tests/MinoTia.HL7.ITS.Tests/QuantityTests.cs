@@ -4,7 +4,7 @@ namespace MinoTia.HL7.ITS.Tests
 {
     public class QuantityTests
     {
-        private static PQ Quantity(string value, string unit)
+        internal static PQ Quantity(string value, string unit)
         {
             PQ pq = new PQ();
             pq.value = value;

@@ -5,14 +5,6 @@ namespace MinoTia.HL7.ITS.Tests
 {
     public class TimingAndOtherTypeTests
     {
-        private static PQ Quantity(string value, string unit)
-        {
-            PQ pq = new PQ();
-            pq.value = value;
-            pq.unit = unit;
-            return pq;
-        }
-
         [Fact]
         public void UseablePeriodHoldsIntervalAndPeriodicTimesThroughXml()
         {
@@ -20,7 +12,7 @@ namespace MinoTia.HL7.ITS.Tests
             validity.DateStart = new DateTime(2010, 1, 1);
             PIVL_TS weekdays = new PIVL_TS();
             weekdays.@operator = SetOperator.A;
-            weekdays.period = Quantity("1", "wk");
+            weekdays.period = QuantityTests.Quantity("1", "wk");
             weekdays.alignment = CalendarCycle.D;
             weekdays.alignmentSpecified = true;
             weekdays.institutionSpecified = true;
@@ -53,7 +45,7 @@ namespace MinoTia.HL7.ITS.Tests
             beforeMeal.@event = new EIVLevent();
             beforeMeal.@event.code = "AC";
             beforeMeal.offset = new IVL_PQ();
-            beforeMeal.offset.low = Quantity("30", "min");
+            beforeMeal.offset.low = QuantityTests.Quantity("30", "min");
             EIVL_TS readMeal = RoundTrip.Xml(beforeMeal);
             Assert.Equal("AC", readMeal.@event.code);
             Assert.Equal("min", readMeal.offset.low.unit);
@@ -63,7 +55,7 @@ namespace MinoTia.HL7.ITS.Tests
             PPD_PQ deviation = new PPD_PQ();
             deviation.value = "24";
             deviation.unit = "h";
-            deviation.standardDeviation = Quantity("2", "h");
+            deviation.standardDeviation = QuantityTests.Quantity("2", "h");
             deviation.distributionType = ProbabilityDistributionType.N;
             deviation.distributionTypeSpecified = true;
             PIVL_PPD_TS roughlyDaily = new PIVL_PPD_TS();
@@ -80,7 +72,7 @@ namespace MinoTia.HL7.ITS.Tests
 
             PPD_TS around = new PPD_TS();
             around.value = "201001041200";
-            around.standardDeviation = Quantity("1", "h");
+            around.standardDeviation = QuantityTests.Quantity("1", "h");
             Assert.Equal("h", RoundTrip.Xml(around).standardDeviation.unit);
 
             UVP_TS likely = new UVP_TS();
