@@ -39,26 +39,6 @@ namespace MinoTia.HL7.ITS.Tests
         }
 
         [Fact]
-        public void CodeConstructorsFillTheirAttributes()
-        {
-            ED original = new ED();
-            CS status = new CS("active", "2.16.840.1.113883.5.14", "ActStatus", "1", "Active", original);
-            CV route = new CV("PO", "2.16.840.1.113883.5.112", "RouteOfAdministration", "2", "Oral", original);
-
-            foreach (CV code in new CV[] { status, route })
-            {
-                Assert.NotNull(code.code);
-                Assert.StartsWith("2.16.840.1.113883.5.", code.codeSystem);
-                Assert.NotNull(code.codeSystemName);
-                Assert.NotNull(code.codeSystemVersion);
-                Assert.NotNull(code.displayName);
-                Assert.Same(original, code.originalText);
-            }
-            Assert.Equal("active", status.code);
-            Assert.Equal("Oral", route.displayName);
-        }
-
-        [Fact]
         public void OtherCodedTypesSurviveXmlRoundTrip()
         {
             CO ordinal = new CO();

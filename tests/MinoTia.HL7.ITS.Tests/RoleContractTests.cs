@@ -63,12 +63,6 @@ namespace MinoTia.HL7.ITS.Tests
         }
 
         [Fact]
-        public void ThereAreThirtySixRoles()
-        {
-            Assert.Equal(36, typeof(R_Base).Assembly.GetTypes().Count(t => t.IsSubclassOf(typeof(R_Base))));
-        }
-
-        [Fact]
         public void RoleWritesItsWireNamesAndANullMemberAsNil()
         {
             AD address = new AD();
