@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Runtime.Serialization;
 using System.Xml.Linq;
 using MinoTia.HL7.ITS.Extension.EIS;
