@@ -377,6 +377,11 @@ public class PQR : CV {
         private void setIVXB_TS(ItemsChoiceType2 itemsChoiceType2, System.Nullable<System.DateTime> value)
         {
             if (items == null || ItemsElementName == null) InitIVL_TS();
+            // A bound that the items lack (one read from XML with only a low value) gets its slot first.
+            if (System.Array.IndexOf(ItemsElementName, itemsChoiceType2) < 0)
+            {
+                if (itemsChoiceType2 == ItemsChoiceType2.low) low = null; else high = null;
+            }
             for (int i = 0; i < ItemsElementName.Length; i++)
             {
                 if (itemsChoiceType2 == ItemsElementName[i])

@@ -288,6 +288,13 @@ namespace MinoTia.HL7.ITS
                 itemsElementNameField[0] = ItemsChoiceType.low;
                 itemsElementNameField[1] = ItemsChoiceType.high;
             }
+            // A bound that the items lack (one read from XML with only a low value) gets its slot first.
+            if (Array.IndexOf(itemsElementNameField, type) < 0)
+            {
+                Array.Resize(ref itemsField, itemsField.Length + 1);
+                Array.Resize(ref itemsElementNameField, itemsElementNameField.Length + 1);
+                itemsElementNameField[itemsElementNameField.Length - 1] = type;
+            }
             for (int i = 0; i < itemsElementNameField.Length; i++)
             {
                 if (itemsElementNameField[i] == type)

@@ -40,6 +40,10 @@ namespace MinoTia.HL7.ITS.Tests
             read.high = null;
             Assert.Null(read.high);
             Assert.Equal("1", read.low.value);
+
+            IVL_PQ onlyLow = RoundTrip.Xml(read);
+            onlyLow.high = Quantity("3", "g");
+            Assert.Equal("3", onlyLow.high.value);
         }
 
         [Fact]

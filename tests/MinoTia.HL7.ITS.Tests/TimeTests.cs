@@ -19,6 +19,13 @@ namespace MinoTia.HL7.ITS.Tests
             Assert.Equal(new DateTime(2010, 3, 15, 14, 30, 0), read.DateStart);
             Assert.Equal(new DateTime(2010, 12, 31, 23, 59, 59), read.DateEnd);
             Assert.IsType<IVXB_TS>(read.low);
+
+            IVL_TS onlyStart = new IVL_TS();
+            onlyStart.DateStart = new DateTime(2010, 3, 15);
+            IVL_TS readStart = RoundTrip.Xml(onlyStart);
+            readStart.DateEnd = new DateTime(2010, 3, 22);
+            Assert.Equal(new DateTime(2010, 3, 22), readStart.DateEnd);
+            Assert.Equal(new DateTime(2010, 3, 15), readStart.DateStart);
         }
 
         [Theory]
