@@ -45,6 +45,11 @@ namespace MinoTia.HL7.ITS.Tests
             PN name = RoundTrip.Contract(new PN("van der Berg", "Anna"));
             Assert.Equal("van der Berg", name.familyName);
             Assert.Equal("Anna", name.givenName);
+            ENList names = new ENList();
+            names.Add(new PN("van der Berg", "Anna"));
+            ENList readNames = RoundTrip.Contract(names, out string namesXml);
+            Assert.Matches("<ENList [^>]*><EN i:type=\"PN\">", namesXml);
+            Assert.Equal("van der Berg", Assert.IsType<PN>(Assert.Single(readNames)).familyName);
 
             IVL_TS interval = new IVL_TS();
             interval.DateStart = new DateTime(2010, 3, 15, 14, 30, 0);

@@ -1,5 +1,6 @@
 using System.IO;
 using System.Runtime.Serialization;
+using System.Text;
 using System.Xml.Serialization;
 
 namespace MinoTia.HL7.ITS.Tests
@@ -21,13 +22,19 @@ namespace MinoTia.HL7.ITS.Tests
             return Xml(value, out _);
         }
 
-        public static T Contract<T>(T value)
+        public static T Contract<T>(T value, out string xml)
         {
             DataContractSerializer serializer = new DataContractSerializer(typeof(T));
             MemoryStream stream = new MemoryStream();
             serializer.WriteObject(stream, value);
+            xml = Encoding.UTF8.GetString(stream.ToArray());
             stream.Position = 0;
             return (T)serializer.ReadObject(stream);
+        }
+
+        public static T Contract<T>(T value)
+        {
+            return Contract(value, out _);
         }
     }
 }
