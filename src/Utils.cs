@@ -22,18 +22,20 @@ namespace MinoTia.HL7.ITS {
 		private static string xmlnsXsd= "xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\"";
 		/// <summary>
 		/// One XmlSerializer per type is built on first use and kept for the life of the process;
-		/// later calls reuse it.
+		/// later calls reuse it. The lock keeps threads that ask at once to that one serializer.
 		/// </summary>
 		static Dictionary<Type, XmlSerializer> Serializers = new Dictionary<Type, XmlSerializer>();
 		internal static XmlSerializer GetSerializer(Type type) {
 			
 			XmlSerializer serializer = null;
 		
-			if ( Serializers.ContainsKey(type))
-				serializer = Serializers[type];
-			else {
-				serializer = new XmlSerializer (type);
-				Serializers.Add(type, serializer);
+			lock (Serializers) {
+				if ( Serializers.ContainsKey(type))
+					serializer = Serializers[type];
+				else {
+					serializer = new XmlSerializer (type);
+					Serializers.Add(type, serializer);
+				}
 			}
 		
 			return serializer;
@@ -89,9 +91,10 @@ namespace MinoTia.HL7.ITS {
 
 
 		/// <summary>
-		/// Renames the root element by plain text replacement, so every occurrence of the matching
-		/// tag prefix is rewritten, not only the root. A type deriving from List&lt;AD&gt;
-		/// serializes as &lt;ArrayOfAD&gt;, which becomes &lt;elementName&gt;.
+		/// Renames the root element by plain text replacement. A type deriving from List&lt;AD&gt;
+		/// serializes as &lt;ArrayOfAD&gt;, which becomes &lt;elementName&gt;. Any other type's
+		/// root is its first start tag and, unless it closes itself, its last end tag: only those
+		/// two are rewritten, not a child whose name begins with the type's name.
 		/// </summary>
 		internal static string  Serialize(object o, string elementName)
 		{
@@ -109,8 +112,11 @@ namespace MinoTia.HL7.ITS {
 			}
 			else
 			{
-				sb.Replace ("<" + type.Name, "<" + elementName );
-				sb.Replace ("</" + type.Name, "</" + elementName);
+				int start = sb.ToString().IndexOf("<" + type.Name);
+				sb.Replace ("<" + type.Name, "<" + elementName, start, type.Name.Length + 1);
+				int end = sb.ToString().LastIndexOf("</" + type.Name);
+				if (end >= 0)
+					sb.Replace ("</" + type.Name, "</" + elementName, end, sb.Length - end);
 			}
 			sb.Replace(xmlHeader, "");
 			sb.Replace(xmlHeader2, "");

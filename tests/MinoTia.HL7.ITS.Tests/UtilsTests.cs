@@ -1,10 +1,18 @@
 using System;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Xml.Serialization;
 using Xunit;
 
 namespace MinoTia.HL7.ITS.Tests
 {
     public class UtilsTests
     {
+        public class Part
+        {
+            public string PartNumber;
+        }
+
         [Fact]
         public void SerializedAddressReadsBackThroughDeserializeString()
         {
@@ -24,6 +32,12 @@ namespace MinoTia.HL7.ITS.Tests
         {
             Assert.Same(Utils.GetSerializer(typeof(PN)), Utils.GetSerializer(typeof(PN)));
             Assert.NotSame(Utils.GetSerializer(typeof(PN)), Utils.GetSerializer(typeof(ON)));
+
+            Barrier ready = new Barrier(4);
+            Task<XmlSerializer>[] calls = new Task<XmlSerializer>[4];
+            for (int i = 0; i < calls.Length; i++)
+                calls[i] = Task.Factory.StartNew(() => { ready.SignalAndWait(); return Utils.GetSerializer(typeof(GLIST_PQ)); }, TaskCreationOptions.LongRunning);
+            Assert.All(calls, call => Assert.Same(calls[0].Result, call.Result));
         }
 
         [Theory]
@@ -53,6 +67,13 @@ namespace MinoTia.HL7.ITS.Tests
             Assert.DoesNotContain("xmlns:xsi", xml);
             Assert.DoesNotContain("xmlns:xsd", xml);
             Assert.Contains(">Berlin</city>", xml);
+
+            Part part = new Part();
+            part.PartNumber = "7";
+            string partXml = Utils.Serialize(part, "item");
+            Assert.StartsWith("<item", partXml.TrimStart());
+            Assert.Contains("<PartNumber>7</PartNumber>", partXml);
+            Assert.EndsWith("</item>", partXml);
         }
     }
 }
