@@ -165,7 +165,7 @@ namespace MinoTia.HL7.ITS
     [System.CodeDom.Compiler.GeneratedCodeAttribute("IXSDGen", "1.0.0.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:hl7-org:v3")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="EntityClass", Namespace="urn:hl7-org:v3")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="x_ActMoodDefEvn", Namespace="urn:hl7-org:v3")]
     public enum x_ActMoodDefEvn {
         [System.Runtime.Serialization.EnumMemberAttribute()]
         
