@@ -19,12 +19,12 @@ namespace MinoTia.HL7.ITS.Extension.EIS
         /// </summary>
         public override CS GetClassCode()
         {
-            CS ToReturn = new CS();
-            ToReturn.code = "ACCESS";
-            ToReturn.codeSystem = "2.16.840.1.113883.5.110";
-            ToReturn.codeSystemName = "RoleClass";
-            ToReturn.displayName = "access";
-            return ToReturn;
+            CS classCode = new CS();
+            classCode.code = "ACCESS";
+            classCode.codeSystem = "2.16.840.1.113883.5.110";
+            classCode.codeSystemName = "RoleClass";
+            classCode.displayName = "access";
+            return classCode;
         }
     }
 }

@@ -43,12 +43,12 @@ namespace MinoTia.HL7.ITS.Extension.EIS
         /// </summary>
         public override CS GetClassCode()
         {
-            CS ToReturn = new CS();
-            ToReturn.code = "ADTV";
-            ToReturn.codeSystem = "2.16.840.1.113883.5.110";
-            ToReturn.codeSystemName = "RoleClass";
-            ToReturn.displayName = "additive";
-            return ToReturn;
+            CS classCode = new CS();
+            classCode.code = "ADTV";
+            classCode.codeSystem = "2.16.840.1.113883.5.110";
+            classCode.codeSystemName = "RoleClass";
+            classCode.displayName = "additive";
+            return classCode;
         }
     }
 }

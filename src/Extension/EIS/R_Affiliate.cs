@@ -25,12 +25,12 @@ namespace MinoTia.HL7.ITS.Extension.EIS
         /// </summary>
         public override CS GetClassCode()
         {
-            CS dt = new CS();
-            dt.code = "AFFL";
-            dt.codeSystem = "2.16.840.1.113883.5.110";
-            dt.codeSystemName = "RoleClass";
-            dt.displayName = "affiliate";
-            return dt;
+            CS classCode = new CS();
+            classCode.code = "AFFL";
+            classCode.codeSystem = "2.16.840.1.113883.5.110";
+            classCode.codeSystemName = "RoleClass";
+            classCode.displayName = "affiliate";
+            return classCode;
         }
 
         [DataMember(EmitDefaultValue = false, IsRequired = false, Name = "Code", Order = 0)]

@@ -148,12 +148,12 @@ namespace MinoTia.HL7.ITS.Extension.EIS
     		/// </summary>
     		public override CS  GetClassCode()
     		{
-    		CS retval1 = new CS();
-    		retval1.code = "AGNT";
-            retval1.codeSystem = "2.16.840.1.113883.5.110";
-            retval1.codeSystemName = "RoleClass";
-            retval1.displayName = "agent";
-			return retval1;
+    		CS classCode = new CS();
+    		classCode.code = "AGNT";
+            classCode.codeSystem = "2.16.840.1.113883.5.110";
+            classCode.codeSystemName = "RoleClass";
+            classCode.displayName = "agent";
+			return classCode;
             }
 	
     	}

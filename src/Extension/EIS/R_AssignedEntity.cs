@@ -33,12 +33,12 @@ namespace MinoTia.HL7.ITS.Extension.EIS {
         /// distinguished by this code, so it must stay unique among them.
         /// </summary>
         public override CS GetClassCode() {
-            CS c = new CS();
-            c.code = "ASSIGNED";
-            c.codeSystem = "2.16.840.1.113883.5.110";
-            c.codeSystemName = "RoleClass";
-            c.displayName = "assigned entity";
-            return c;
+            CS classCode = new CS();
+            classCode.code = "ASSIGNED";
+            classCode.codeSystem = "2.16.840.1.113883.5.110";
+            classCode.codeSystemName = "RoleClass";
+            classCode.displayName = "assigned entity";
+            return classCode;
         }
 
         /// <summary>

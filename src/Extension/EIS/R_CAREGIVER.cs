@@ -20,12 +20,12 @@ namespace MinoTia.HL7.ITS.Extension.EIS
         /// </summary>
         public override CS GetClassCode()
         {
-            CS cs = new CS();
-            cs.code = "CAREGIVER";
-            cs.codeSystem = "2.16.840.1.113883.5.110";
-            cs.codeSystemName = "RoleClass";
-            cs.displayName = "caregiver";
-            return cs;
+            CS classCode = new CS();
+            classCode.code = "CAREGIVER";
+            classCode.codeSystem = "2.16.840.1.113883.5.110";
+            classCode.codeSystemName = "RoleClass";
+            classCode.displayName = "caregiver";
+            return classCode;
         }
 
         private CE code;

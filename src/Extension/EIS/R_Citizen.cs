@@ -21,12 +21,12 @@ namespace MinoTia.HL7.ITS.Extension.EIS
 		/// </summary>
 		public override CS GetClassCode ()
 		{
-			CS cs = new CS();
-			cs.code = "CIT";
-			cs.codeSystem = "2.16.840.1.113883.5.110";
-			cs.codeSystemName = "RoleClass"; 
-			cs.displayName = "citizen";
-			return cs;
+			CS classCode = new CS();
+			classCode.code = "CIT";
+			classCode.codeSystem = "2.16.840.1.113883.5.110";
+			classCode.codeSystemName = "RoleClass"; 
+			classCode.displayName = "citizen";
+			return classCode;
 		}
 
 

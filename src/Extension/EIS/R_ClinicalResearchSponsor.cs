@@ -19,12 +19,12 @@ namespace MinoTia.HL7.ITS.Extension.EIS
         /// </summary>
         public override CS GetClassCode()
         {
-            CS dt = new CS();
-            dt.code = "CRSPNSR";
-            dt.codeSystem = "2.16.840.1.113883.5.110";
-            dt.codeSystemName = "RoleClass";
-            dt.displayName = "clinical research sponsor";
-            return dt;
+            CS classCode = new CS();
+            classCode.code = "CRSPNSR";
+            classCode.codeSystem = "2.16.840.1.113883.5.110";
+            classCode.codeSystemName = "RoleClass";
+            classCode.displayName = "clinical research sponsor";
+            return classCode;
         }
     }
 }

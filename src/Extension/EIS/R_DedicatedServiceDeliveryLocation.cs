@@ -19,12 +19,12 @@ namespace MinoTia.HL7.ITS.Extension.EIS {
         /// Returns a new CS each call carrying RoleClass code "DSDLOC".
         /// </summary>
         public override CS GetClassCode() {
-            CS c = new CS();
-            c.code = "DSDLOC";
-            c.codeSystem = "2.16.840.1.113883.5.110";
-            c.codeSystemName = "RoleClass";
-            c.displayName = "dedicated service delivery location";
-            return c;
+            CS classCode = new CS();
+            classCode.code = "DSDLOC";
+            classCode.codeSystem = "2.16.840.1.113883.5.110";
+            classCode.codeSystemName = "RoleClass";
+            classCode.displayName = "dedicated service delivery location";
+            return classCode;
         }
 
         [System.Xml.Serialization.XmlElementAttribute("Telecom", IsNullable=true)]

@@ -31,12 +31,12 @@ namespace MinoTia.HL7.ITS.Extension.EIS
     		/// </summary>
     		public override CS  GetClassCode()
     		{
-    		CS retval1 = new CS();
-    		retval1.code = "DST";
-            retval1.codeSystem = "2.16.840.1.113883.5.110";
-            retval1.codeSystemName = "RoleClass";
-            retval1.displayName = "distributed material";
-			return retval1;
+    		CS classCode = new CS();
+    		classCode.code = "DST";
+            classCode.codeSystem = "2.16.840.1.113883.5.110";
+            classCode.codeSystemName = "RoleClass";
+            classCode.displayName = "distributed material";
+			return classCode;
             }
 	
     	}

@@ -19,12 +19,12 @@ namespace MinoTia.HL7.ITS.Extension.EIS
         /// </summary>
         public override CS GetClassCode()
         {
-            CS cs = new CS();
-            cs.code = "GUARD";
-            cs.codeSystem = "2.16.840.1.113883.5.110";
-            cs.codeSystemName = "RoleClass";
-            cs.displayName = "guardian";
-            return cs;
+            CS classCode = new CS();
+            classCode.code = "GUARD";
+            classCode.codeSystem = "2.16.840.1.113883.5.110";
+            classCode.codeSystemName = "RoleClass";
+            classCode.displayName = "guardian";
+            return classCode;
         }
 
         private ADList addr;

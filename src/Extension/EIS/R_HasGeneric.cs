@@ -29,12 +29,12 @@ namespace MinoTia.HL7.ITS.Extension.EIS
     		/// </summary>
     		public override CS  GetClassCode()
     		{
-    		CS retval1 = new CS();
-    		retval1.code = "GRIC";
-            retval1.codeSystem = "2.16.840.1.113883.5.110";
-            retval1.codeSystemName = "RoleClass";
-            retval1.displayName = "has generic";
-			return retval1;
+    		CS classCode = new CS();
+    		classCode.code = "GRIC";
+            classCode.codeSystem = "2.16.840.1.113883.5.110";
+            classCode.codeSystemName = "RoleClass";
+            classCode.displayName = "has generic";
+			return classCode;
             }
 	
     	}

@@ -32,12 +32,12 @@ namespace MinoTia.HL7.ITS.Extension.EIS
 		/// </summary>
 		public override CS GetClassCode ()
 		{
-			CS cs = new CS();
-			cs.code = "PROV";
-			cs.codeSystem = "2.16.840.1.113883.5.110";
-			cs.codeSystemName = "RoleClass"; 
-			cs.displayName = "health care provider";
-			return cs;
+			CS classCode = new CS();
+			classCode.code = "PROV";
+			classCode.codeSystem = "2.16.840.1.113883.5.110";
+			classCode.codeSystemName = "RoleClass"; 
+			classCode.displayName = "health care provider";
+			return classCode;
 		}
 		
 		

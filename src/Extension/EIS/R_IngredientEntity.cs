@@ -27,12 +27,12 @@ namespace MinoTia.HL7.ITS.Extension.EIS {
         /// Returns a new CS each call carrying RoleClass code "INGR".
         /// </summary>
         public override CS GetClassCode() {
-            CS c = new CS();
-            c.code = "INGR";
-            c.codeSystem = "2.16.840.1.113883.5.110";
-            c.codeSystemName = "RoleClass";
-            c.displayName = "ingredient";
-            return c;
+            CS classCode = new CS();
+            classCode.code = "INGR";
+            classCode.codeSystem = "2.16.840.1.113883.5.110";
+            classCode.codeSystemName = "RoleClass";
+            classCode.displayName = "ingredient";
+            return classCode;
         }
 
         [System.Xml.Serialization.XmlElementAttribute("NegationInd", IsNullable=true)]

@@ -15,12 +15,12 @@ namespace MinoTia.HL7.ITS.Extension.EIS
         /// </summary>
         public override CS GetClassCode()
         {
-            CS cs = new CS();
-            cs.code = "INVSBJ";
-            cs.codeSystem = "2.16.840.1.113883.5.110";
-            cs.codeSystemName = "RoleClass";
-            cs.displayName = "Investigation Subject";
-            return cs;
+            CS classCode = new CS();
+            classCode.code = "INVSBJ";
+            classCode.codeSystem = "2.16.840.1.113883.5.110";
+            classCode.codeSystemName = "RoleClass";
+            classCode.displayName = "Investigation Subject";
+            return classCode;
         }
     }
 }

@@ -20,12 +20,12 @@ namespace MinoTia.HL7.ITS.Extension.EIS
 		/// </summary>
 		public override CS GetClassCode ()
 		{
-			CS cs = new CS();
-			cs.code = "PAYOR";
-			cs.codeSystem = "2.16.840.1.113883.5.110";
-			cs.codeSystemName = "RoleClass"; 
-			cs.displayName = "invoice payor";
-			return cs;
+			CS classCode = new CS();
+			classCode.code = "PAYOR";
+			classCode.codeSystem = "2.16.840.1.113883.5.110";
+			classCode.codeSystemName = "RoleClass"; 
+			classCode.displayName = "invoice payor";
+			return classCode;
 		}
 
 		/// <summary>

@@ -32,12 +32,12 @@ namespace MinoTia.HL7.ITS.Extension.EIS {
         /// for this type.
         /// </summary>
         public override CS GetClassCode() {
-            CS c = new CS();
-            c.code = "MNT";
-            c.codeSystem = "2.16.840.1.113883.5.110";
-            c.codeSystemName = "RoleClass";
-            c.displayName = "maintained entity";
-            return c;
+            CS classCode = new CS();
+            classCode.code = "MNT";
+            classCode.codeSystem = "2.16.840.1.113883.5.110";
+            classCode.codeSystemName = "RoleClass";
+            classCode.displayName = "maintained entity";
+            return classCode;
         }
 
         /// <summary>

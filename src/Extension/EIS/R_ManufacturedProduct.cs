@@ -20,12 +20,12 @@ namespace MinoTia.HL7.ITS.Extension.EIS
         /// </summary>
         public override CS GetClassCode()
         {
-            CS ToReturn = new CS();
-            ToReturn.code = "MANU";
-            ToReturn.codeSystem = "2.16.840.1.113883.5.110";
-            ToReturn.codeSystemName = "RoleClass";
-            ToReturn.displayName = "manufactured product";
-            return ToReturn;
+            CS classCode = new CS();
+            classCode.code = "MANU";
+            classCode.codeSystem = "2.16.840.1.113883.5.110";
+            classCode.codeSystemName = "RoleClass";
+            classCode.displayName = "manufactured product";
+            return classCode;
         }
 
         [DataMember(Name = "Code", Order = 0, EmitDefaultValue = false, IsRequired = false)]

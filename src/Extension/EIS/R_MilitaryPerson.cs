@@ -29,12 +29,12 @@ namespace MinoTia.HL7.ITS.Extension.EIS {
         /// the other roles.
         /// </summary>
         public override CS GetClassCode() {
-            CS c = new CS();
-            c.code = "MIL";
-            c.codeSystem = "2.16.840.1.113883.5.110";
-            c.codeSystemName = "RoleClass";
-            c.displayName = "military person";
-            return c;
+            CS classCode = new CS();
+            classCode.code = "MIL";
+            classCode.codeSystem = "2.16.840.1.113883.5.110";
+            classCode.codeSystemName = "RoleClass";
+            classCode.displayName = "military person";
+            return classCode;
         }
 
         [System.Xml.Serialization.XmlElementAttribute("Code", IsNullable=true)]

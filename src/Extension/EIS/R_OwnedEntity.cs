@@ -26,12 +26,12 @@ namespace MinoTia.HL7.ITS.Extension.EIS
         /// </summary>
         public override CS GetClassCode()
         {
-            CS dt = new CS();
-            dt.code = "OWN";
-            dt.codeSystem = "2.16.840.1.113883.5.110";
-            dt.codeSystemName = "RoleClass";
-            dt.displayName = "owned entity";
-            return dt;
+            CS classCode = new CS();
+            classCode.code = "OWN";
+            classCode.codeSystem = "2.16.840.1.113883.5.110";
+            classCode.codeSystemName = "RoleClass";
+            classCode.displayName = "owned entity";
+            return classCode;
         }
 
         /// <summary>

@@ -143,12 +143,12 @@ namespace MinoTia.HL7.ITS.Extension.EIS
         /// </summary>
         public override CS GetClassCode()
         {
-            CS dt = new CS();
-            dt.code = "PAT";
-            dt.codeSystem = "2.16.840.1.113883.5.110";
-            dt.codeSystemName = "RoleClass";
-            dt.displayName = "patient";
-            return dt;
+            CS classCode = new CS();
+            classCode.code = "PAT";
+            classCode.codeSystem = "2.16.840.1.113883.5.110";
+            classCode.codeSystemName = "RoleClass";
+            classCode.displayName = "patient";
+            return classCode;
         }
     }
 }

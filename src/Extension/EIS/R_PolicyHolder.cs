@@ -14,12 +14,12 @@ namespace MinoTia.HL7.ITS.Extension.EIS
 		/// </summary>
 		public override CS GetClassCode ()
 		{
-			CS cs = new CS();
-			cs.code = "POLHOLD";
-			cs.codeSystem = "2.16.840.1.113883.5.110";
-			cs.codeSystemName = "RoleClass"; 
-			cs.displayName = "policy holder";
-			return cs;
+			CS classCode = new CS();
+			classCode.code = "POLHOLD";
+			classCode.codeSystem = "2.16.840.1.113883.5.110";
+			classCode.codeSystemName = "RoleClass"; 
+			classCode.displayName = "policy holder";
+			return classCode;
 		}
 
 	}

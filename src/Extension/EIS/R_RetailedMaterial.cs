@@ -19,12 +19,12 @@ namespace MinoTia.HL7.ITS.Extension.EIS
         /// </summary>
         public override CS GetClassCode()
         {
-            CS dt = new CS();
-            dt.code = "RET";
-            dt.codeSystem = "2.16.840.1.113883.5.110";
-            dt.codeSystemName = "RoleClass";
-            dt.displayName = "retailed material";
-            return dt;
+            CS classCode = new CS();
+            classCode.code = "RET";
+            classCode.codeSystem = "2.16.840.1.113883.5.110";
+            classCode.codeSystemName = "RoleClass";
+            classCode.displayName = "retailed material";
+            return classCode;
         }
     }
 }

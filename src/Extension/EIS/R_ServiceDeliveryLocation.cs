@@ -30,12 +30,12 @@ namespace MinoTia.HL7.ITS.Extension.EIS
         /// </summary>
         public override CS GetClassCode()
         {
-            CS dt = new CS();
-            dt.code = "SDLOC";
-            dt.codeSystem = "2.16.840.1.113883.5.110";
-            dt.codeSystemName = "RoleClass";
-            dt.displayName = "service delivery location";
-            return dt;
+            CS classCode = new CS();
+            classCode.code = "SDLOC";
+            classCode.codeSystem = "2.16.840.1.113883.5.110";
+            classCode.codeSystemName = "RoleClass";
+            classCode.displayName = "service delivery location";
+            return classCode;
         }
 
         /// <summary>

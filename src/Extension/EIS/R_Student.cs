@@ -18,12 +18,12 @@ namespace MinoTia.HL7.ITS.Extension.EIS
 		/// </summary>
 		public override CS GetClassCode ()
 		{
-			CS cs = new CS();
-			cs.code = "STD";
-			cs.codeSystem = "2.16.840.1.113883.5.110";
-			cs.codeSystemName = "RoleClass"; 
-			cs.displayName = "student";
-			return cs;
+			CS classCode = new CS();
+			classCode.code = "STD";
+			classCode.codeSystem = "2.16.840.1.113883.5.110";
+			classCode.codeSystemName = "RoleClass"; 
+			classCode.displayName = "student";
+			return classCode;
 		}
 
         /// <summary>

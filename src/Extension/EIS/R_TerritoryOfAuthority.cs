@@ -14,12 +14,12 @@ namespace MinoTia.HL7.ITS.Extension.EIS
         /// </summary>
         public override CS GetClassCode()
         {
-            CS cs = new CS();
-            cs.code = "TERR";
-            cs.codeSystem = "2.16.840.1.113883.5.110";
-            cs.codeSystemName = "RoleClass";
-            cs.displayName = "territory of authority";
-            return cs;
+            CS classCode = new CS();
+            classCode.code = "TERR";
+            classCode.codeSystem = "2.16.840.1.113883.5.110";
+            classCode.codeSystemName = "RoleClass";
+            classCode.displayName = "territory of authority";
+            return classCode;
         }
     }
 }
