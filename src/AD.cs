@@ -292,12 +292,12 @@ namespace MinoTia.HL7.ITS
             {
                 if (this.useField == null)
                 {
-                    return (int?)null;
+                    return null;
                 }
                 else
                 {
                     int res = 0;
-                    if (this.useField.Count == 0) return (int?)null;
+                    if (this.useField.Count == 0) return null;
                     else
                     {
                         foreach (PostalAddressUse u in this.useField)
@@ -316,7 +316,7 @@ namespace MinoTia.HL7.ITS
                     for (int i = 0; i < 13; i++)
                     {
                         int mask = (int)Math.Pow(2, i);
-                        if (((value & mask) != null) && (value & mask) != 0) this.useField.Add((PostalAddressUse)(int)Math.Pow(2, i));
+                        if (((value & mask) != null) && (value & mask) != 0) this.useField.Add((PostalAddressUse)mask);
                     }
                 }
             }
