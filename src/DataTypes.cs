@@ -101,22 +101,22 @@ namespace MinoTia.HL7.ITS
         {
             if (string.IsNullOrEmpty(value))
                 return;
-            string[] s = value.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            string[] words = value.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
             if (items == null)
             {
-                items = new ENXP[s.Length];
-                for (int i = 0; i < s.Length; i++)
+                items = new ENXP[words.Length];
+                for (int i = 0; i < words.Length; i++)
                 {
                     items[i] = (ENXP)Activator.CreateInstance(type);
                     items[i].partType = namePartType;
-                    items[i].text = s[i];
+                    items[i].text = words[i];
                     items[i].partTypeSpecified = true;
                 }
             }
             else
             {
                 RemoveOldValues(type, namePartType);
-                int i = items.Length + s.Length;
+                int i = items.Length + words.Length;
                 ENXP[] newItems = new ENXP[i];
                 for (int j = 0; j < items.Length; j++)
                 {
@@ -127,7 +127,7 @@ namespace MinoTia.HL7.ITS
                     newItems[j] = (ENXP)Activator.CreateInstance(type);
                     newItems[j].partType = namePartType;
                     newItems[j].partTypeSpecified = true;
-                    newItems[j].text = s[j - items.Length];
+                    newItems[j].text = words[j - items.Length];
                 }
                 items = newItems;
             }
@@ -145,17 +145,17 @@ namespace MinoTia.HL7.ITS
                         removedItems++;
                     }
             }
-            ENXP[] items2 = new ENXP[items.Length - removedItems];
+            ENXP[] remainingItems = new ENXP[items.Length - removedItems];
             int j = 0;
             for (int i = 0; i < items.Length; i++)
             {
                 if (items[i] != null)
                 {
-                    items2[j] = items[i];
+                    remainingItems[j] = items[i];
                     j++;
                 }
             }
-            items = items2;
+            items = remainingItems;
         }
         #endregion
     }
