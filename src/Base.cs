@@ -240,23 +240,23 @@ public class PQR : CV {
                     }
                 }
 
-                int anz = items.Length;
+                int length = items.Length;
 
-                QTY[] newItems = new QTY[anz+1];
+                QTY[] newItems = new QTY[length+1];
                 items.CopyTo(newItems, 0);
-                newItems[anz] = new PQ();
+                newItems[length] = new PQ();
                 items = newItems;
 
-                anz = ItemsElementName.Length;
+                length = ItemsElementName.Length;
 
-                ItemsChoiceType2[] newItemsElementName = new ItemsChoiceType2[anz + 1];
+                ItemsChoiceType2[] newItemsElementName = new ItemsChoiceType2[length + 1];
 
                 ItemsElementName.CopyTo(newItemsElementName, 0);
                 ItemsElementName = newItemsElementName;
 
-                ItemsElementName[anz] = ItemsChoiceType2.width;
+                ItemsElementName[length] = ItemsChoiceType2.width;
 
-                items[anz] = value;
+                items[length] = value;
             }
         }
 
@@ -292,23 +292,23 @@ public class PQR : CV {
                     }
                 }
 
-                int anz = items.Length;
+                int length = items.Length;
 
-                QTY[] newItems = new QTY[anz+1];
+                QTY[] newItems = new QTY[length+1];
                 items.CopyTo(newItems, 0);
-                newItems[anz] = new IVXB_TS();
+                newItems[length] = new IVXB_TS();
                 items = newItems;
 
-                anz = ItemsElementName.Length;
+                length = ItemsElementName.Length;
 
-                ItemsChoiceType2[] newItemsElementName = new ItemsChoiceType2[anz + 1];
+                ItemsChoiceType2[] newItemsElementName = new ItemsChoiceType2[length + 1];
 
                 ItemsElementName.CopyTo(newItemsElementName, 0);
                 ItemsElementName = newItemsElementName;
 
-                ItemsElementName[anz] = ItemsChoiceType2.low;
+                ItemsElementName[length] = ItemsChoiceType2.low;
 
-                items[anz] = value;
+                items[length] = value;
             }
         }
 
@@ -344,47 +344,47 @@ public class PQR : CV {
                     }
                 }
 
-                int anz = items.Length;
+                int length = items.Length;
 
-                QTY[] newItems = new QTY[anz+1];
+                QTY[] newItems = new QTY[length+1];
                 items.CopyTo(newItems, 0);
-                newItems[anz] = new IVXB_TS();
+                newItems[length] = new IVXB_TS();
                 items = newItems;
 
-                anz = ItemsElementName.Length;
+                length = ItemsElementName.Length;
 
-                ItemsChoiceType2[] newItemsElementName = new ItemsChoiceType2[anz + 1];
+                ItemsChoiceType2[] newItemsElementName = new ItemsChoiceType2[length + 1];
 
                 ItemsElementName.CopyTo(newItemsElementName, 0);
                 ItemsElementName = newItemsElementName;
 
-                ItemsElementName[anz] = ItemsChoiceType2.high;
+                ItemsElementName[length] = ItemsChoiceType2.high;
 
-                items[anz] = value;
+                items[length] = value;
             }
         }
-        private System.Nullable<System.DateTime> getIVXB_TS(ItemsChoiceType2 itemsChoiceType2)
+        private System.Nullable<System.DateTime> getIVXB_TS(ItemsChoiceType2 bound)
         {
             if (items == null || ItemsElementName == null) return null;
             for (int i = 0; i < items.Length; i++)
             {
-                if (ItemsElementName[i] == itemsChoiceType2)
+                if (ItemsElementName[i] == bound)
                     return items[i] == null ? null : ((IVXB_TS)items[i]).dateTimeValue;
             }
             return null;
         }
 
-        private void setIVXB_TS(ItemsChoiceType2 itemsChoiceType2, System.Nullable<System.DateTime> value)
+        private void setIVXB_TS(ItemsChoiceType2 bound, System.Nullable<System.DateTime> value)
         {
             if (items == null || ItemsElementName == null) InitIVL_TS();
             // A bound that the items lack (one read from XML with only a low value) gets its slot first.
-            if (System.Array.IndexOf(ItemsElementName, itemsChoiceType2) < 0)
+            if (System.Array.IndexOf(ItemsElementName, bound) < 0)
             {
-                if (itemsChoiceType2 == ItemsChoiceType2.low) low = null; else high = null;
+                if (bound == ItemsChoiceType2.low) low = null; else high = null;
             }
             for (int i = 0; i < ItemsElementName.Length; i++)
             {
-                if (itemsChoiceType2 == ItemsElementName[i])
+                if (bound == ItemsElementName[i])
                 {
                    items[i] = new IVXB_TS();
                    ((IVXB_TS)items[i]).dateTimeValue = value;
