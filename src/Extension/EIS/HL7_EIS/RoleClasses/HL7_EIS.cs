@@ -2,7 +2,7 @@ using MinoTia.HL7.ITS.Extension.EIS;
 
 namespace MinoTia.HL7.ITS.Extension.EIS.HL7_EIS.RoleClasses
 {
-    // Note: For future development, we keep classes with naming convection R_ClassName for Role Classes
+    // Note: For future development, we keep classes with naming convention R_ClassName for Role Classes
     // Class names in HL7 DataType model are retained.
 
     class R_Instance
